@@ -740,5 +740,303 @@ namespace ScenarioWriter
 				return "Stof";
 		}
 		#endregion
+
+		#region ■ cmbItemsSet
+		//-------------------------------------------------------------
+		// cmbItemsSet（cmbの項目を入替え、先頭を選択）
+		//-------------------------------------------------------------
+		private void cmbItemsSet(ComboBox Cmb, params string[] Items)
+		{
+			Cmb.Items.Clear();
+			Cmb.Items.AddRange(Items);
+			Cmb.SelectedIndex = 0;
+		}
+		#endregion
+
+		#region ■ cmbSet（測定・入出力・タイマー）
+		//-------------------------------------------------------------
+		// cmbMoisHLSet ～ cmbWaitTimeSet
+		//-------------------------------------------------------------
+		private void cmbMoisHLSet()
+		{
+			cmbItemsSet(cmbMoisHL, "High", "Low");
+		}
+
+		private void cmbMoisRangeSet()
+		{
+			cmbItemsSet(cmbMoisRange, "Range1", "Range2", "Range3", "Range4", "Range5", "Range6", "Range7", "Range8");
+		}
+
+		private void cmbLightTypeSet()
+		{
+			cmbItemsSet(cmbLightType, "ON", "OFF");
+		}
+
+		private void cmbBuzzerTimeSet()
+		{
+			cmbItemsSet(cmbBuzzerTime, "100ms", "500ms", "1000ms");
+		}
+
+		private void cmbPowerTypeSet()
+		{
+			cmbItemsSet(cmbPowerType, "PowerOFF", "Restart");
+		}
+
+		private void cmbLcdTypeSet()
+		{
+			cmbItemsSet(cmbLcdType, "Backlight", "Contrast");
+		}
+
+		private void cmbLcdValueSet()
+		{
+			//■ 液晶の設定値は種類ごとに異なる
+			if(cmbLcdType.SelectedItem.ToString() == "Backlight")
+				cmbItemsSet(cmbLcdValue, "ON", "OFF");
+			else
+				cmbItemsSet(cmbLcdValue, "Level1", "Level2", "Level3", "Level4", "Level5");
+		}
+
+		private void cmbLoopTimesSet()
+		{
+			cmbLoopTimes.Items.Clear();
+			for(int i = 1; i <= 255; i++)
+				cmbLoopTimes.Items.Add(i.ToString());
+			cmbLoopTimes.SelectedIndex = 254;
+		}
+
+		private void cmbLoopIntervalSet()
+		{
+			cmbItemsSet(cmbLoopInterval, "1min", "5min", "10min", "30min", "60min");
+		}
+
+		private void cmbWaitTimeSet()
+		{
+			cmbItemsSet(cmbWaitTime, "1sec", "5sec", "10sec", "30sec", "60sec");
+		}
+		#endregion
+
+		#region ■ cmbSet（書込み・読出し・特殊）
+		//-------------------------------------------------------------
+		// cmbWparaTypeSet ～ cmbWromValueSet（読出しのcmbは書込みと同じ項目）
+		//-------------------------------------------------------------
+		private void cmbWparaTypeSet()
+		{
+			cmbItemsSet(cmbWparaType, ParaTypeItems);
+			cmbItemsSet(cmbRparaType, ParaTypeItems);
+		}
+
+		private void cmbWromTypeSet()
+		{
+			cmbItemsSet(cmbWromType, RomTypeItems);
+			cmbItemsSet(cmbRromType, RomTypeItems);
+		}
+
+		private void cmbWmodeTypeSet()
+		{
+			cmbItemsSet(cmbWmodeType, "MeasureMode", "DisplayMode");
+			cmbItemsSet(cmbRmodeType, "MeasureMode", "DisplayMode");
+		}
+
+		private void cmbWmodeValueSet()
+		{
+			//■ モードの設定値は種類ごとに異なる
+			if(cmbWmodeType.SelectedItem.ToString() == "MeasureMode")
+				cmbItemsSet(cmbWmodeValue, ModeValueItems[0]);
+			else
+				cmbItemsSet(cmbWmodeValue, ModeValueItems[1]);
+		}
+
+		private void cmbSpecialTypeSet()
+		{
+			cmbItemsSet(cmbSpecialType, "CalibrationMode", "NormalMode");
+		}
+
+		private void cmbWparaValueSet()
+		{
+			tbWparaValue.Text = "0";
+		}
+
+		private void cmbWromValueSet()
+		{
+			tbWromValue.Text = "0";
+		}
+		#endregion
+
+		#region ■ cmbBuzzerTimeGet
+		//-------------------------------------------------------------
+		// cmbBuzzerTimeGet
+		//-------------------------------------------------------------
+		private string cmbBuzzerTimeGet()
+		{
+			//■ cmbで選択されたデータの取得
+			if(cmbBuzzerTime.SelectedItem.ToString() == "100ms")
+				return "0100";
+			else if(cmbBuzzerTime.SelectedItem.ToString() == "500ms")
+				return "0500";
+			else
+				return "1000";
+		}
+		#endregion
+
+		#region ■ cmbPowerTypeGet
+		//-------------------------------------------------------------
+		// cmbPowerTypeGet
+		//-------------------------------------------------------------
+		private string cmbPowerTypeGet()
+		{
+			//■ cmbで選択されたデータの取得
+			if(cmbPowerType.SelectedItem.ToString() == "PowerOFF")
+				return "IPf";
+			else
+				return "IRs";
+		}
+		#endregion
+
+		#region ■ cmbLcdTypeGet
+		//-------------------------------------------------------------
+		// cmbLcdTypeGet
+		//-------------------------------------------------------------
+		private string cmbLcdTypeGet()
+		{
+			//■ cmbで選択されたデータの取得
+			if(cmbLcdType.SelectedItem.ToString() == "Backlight")
+				return "Bl";
+			else
+				return "Ct";
+		}
+		#endregion
+
+		#region ■ cmbLcdValueGet
+		//-------------------------------------------------------------
+		// cmbLcdValueGet
+		//-------------------------------------------------------------
+		private string cmbLcdValueGet(string Type)
+		{
+			//■ cmbで選択されたデータの取得
+			if(Type == "Bl"){
+				if(cmbLcdValue.SelectedItem.ToString() == "ON")
+					return "Ston";
+				else
+					return "Stof";
+			}
+			else if(cmbLcdValue.SelectedItem.ToString() == "Level1")
+				return "Lv01";
+			else if(cmbLcdValue.SelectedItem.ToString() == "Level2")
+				return "Lv02";
+			else if(cmbLcdValue.SelectedItem.ToString() == "Level3")
+				return "Lv03";
+			else if(cmbLcdValue.SelectedItem.ToString() == "Level4")
+				return "Lv04";
+			else
+				return "Lv05";
+		}
+		#endregion
+
+		#region ■ cmbLoopTimesGet
+		//-------------------------------------------------------------
+		// cmbLoopTimesGet（3桁の回数）
+		//-------------------------------------------------------------
+		private string cmbLoopTimesGet()
+		{
+			return int.Parse(cmbLoopTimes.SelectedItem.ToString()).ToString("000");
+		}
+		#endregion
+
+		#region ■ cmbLoopIntervalGet
+		//-------------------------------------------------------------
+		// cmbLoopIntervalGet（5桁の分）
+		//-------------------------------------------------------------
+		private string cmbLoopIntervalGet()
+		{
+			//■ cmbで選択されたデータの取得
+			if(cmbLoopInterval.SelectedItem.ToString() == "1min")
+				return "00001";
+			else if(cmbLoopInterval.SelectedItem.ToString() == "5min")
+				return "00005";
+			else if(cmbLoopInterval.SelectedItem.ToString() == "10min")
+				return "00010";
+			else if(cmbLoopInterval.SelectedItem.ToString() == "30min")
+				return "00030";
+			else
+				return "00060";
+		}
+		#endregion
+
+		#region ■ cmbWaitTimeGet
+		//-------------------------------------------------------------
+		// cmbWaitTimeGet（8桁の秒）
+		//-------------------------------------------------------------
+		private string cmbWaitTimeGet()
+		{
+			//■ cmbで選択されたデータの取得
+			if(cmbWaitTime.SelectedItem.ToString() == "1sec")
+				return "00000001";
+			else if(cmbWaitTime.SelectedItem.ToString() == "5sec")
+				return "00000005";
+			else if(cmbWaitTime.SelectedItem.ToString() == "10sec")
+				return "00000010";
+			else if(cmbWaitTime.SelectedItem.ToString() == "30sec")
+				return "00000030";
+			else
+				return "00000060";
+		}
+		#endregion
+
+		#region ■ cmbParaTypeGet・cmbRomTypeGet
+		//-------------------------------------------------------------
+		// cmbParaTypeGet・cmbRomTypeGet（アドレス：項目の並び順）
+		//-------------------------------------------------------------
+		private string cmbParaTypeGet(ComboBox Cmb)
+		{
+			return (0x01 + Cmb.SelectedIndex).ToString("X2");
+		}
+
+		private string cmbRomTypeGet(ComboBox Cmb)
+		{
+			return (0x10 + Cmb.SelectedIndex).ToString("X2");
+		}
+		#endregion
+
+		#region ■ cmbModeTypeGet
+		//-------------------------------------------------------------
+		// cmbModeTypeGet（書込み・読出し共通）
+		//-------------------------------------------------------------
+		private string cmbModeTypeGet(ComboBox Cmb)
+		{
+			//■ cmbで選択されたデータの取得
+			if(Cmb.SelectedItem.ToString() == "MeasureMode")
+				return "Ms";
+			else
+				return "Dp";
+		}
+		#endregion
+
+		#region ■ cmbWmodeValueGet
+		//-------------------------------------------------------------
+		// cmbWmodeValueGet
+		//-------------------------------------------------------------
+		private string cmbWmodeValueGet()
+		{
+			//■ cmbで選択されたデータの取得
+			if(cmbWmodeValue.SelectedItem.ToString() == "Single" || cmbWmodeValue.SelectedItem.ToString() == "Moisture")
+				return "00";
+			else
+				return "01";
+		}
+		#endregion
+
+		#region ■ cmbSpecialTypeGet
+		//-------------------------------------------------------------
+		// cmbSpecialTypeGet
+		//-------------------------------------------------------------
+		private string cmbSpecialTypeGet()
+		{
+			//■ cmbで選択されたデータの取得
+			if(cmbSpecialType.SelectedItem.ToString() == "CalibrationMode")
+				return "SCa";
+			else
+				return "SNm";
+		}
+		#endregion
 	}
 }

@@ -19,13 +19,13 @@ namespace ScenarioWriter
 
         public ScenarioWriter()
         {
+            AppPath = AppDomain.CurrentDomain.BaseDirectory;
             DebugMode = Properties.Settings.Default.DebugMode;
             LogMode = Properties.Settings.Default.LogMode;
 
             if (DebugMode && LogMode)
             {
-                // AppPath is still empty at this point, so the log file is created relative to the
-                // current working directory, not the application folder.
+                // The log file is created in the application folder.
                 StreamWriter debugLog = new StreamWriter(AppPath + "MDRX1_ScenarioWriter.log");
                 debugLog.AutoFlush = true;
                 TextWriter w = TextWriter.Synchronized(debugLog);
@@ -151,9 +151,6 @@ namespace ScenarioWriter
             tbWparaValue.AppendText("0");
             Console.WriteLine("[SW-Main]" + CmMethod + CmInf + "Initialized-TextBox");
 
-            // AppPath is assigned only here, so the Scenario folder check above resolves relative
-            // to the working directory.
-            AppPath = AppDomain.CurrentDomain.BaseDirectory;
             Console.WriteLine("[SW-Main]" + CmMethod + CmInf + "Obtained-ApplicationPath");
 
             // This is an ordinal, case-sensitive suffix test, so "FILE.SRO" is not treated as a
@@ -701,9 +698,10 @@ namespace ScenarioWriter
             }
             catch
             {
-                // A missing backup, such as no edit yet this session, only logs and changes
-                // nothing.
+                // A missing backup, such as no edit yet this session, shows the warning and
+                // changes nothing.
                 Console.WriteLine("[SW-Main][RoleUndo]" + CmInf + "Detected-WarningNoEditHistory");
+                UserMsgBoxShow("WarningNoEditHistory");
             }
         }
 
@@ -818,6 +816,123 @@ namespace ScenarioWriter
             SetScenarioLine("T" + tmpTimes + "-", "Byte");
 
             Console.WriteLine("[SW-Main][WaitSet ]" + CmInf + "Ended-WaitSet");
+        }
+
+        private void btnWparaSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][WparaSet]" + CmInf + "Started-WparaSet");
+
+            FocusCheckLsb();
+
+            SetWriteValueLine("WPa", cmbParaTypeGet(cmbWparaType), cmbWparaType.SelectedIndex != 0, tbWparaValue.Text);
+
+            Console.WriteLine("[SW-Main][WparaSet]" + CmInf + "Ended-WparaSet");
+        }
+
+        private void btnWromSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][WromSet ]" + CmInf + "Started-WromSet");
+
+            FocusCheckLsb();
+
+            SetWriteValueLine("WRm", cmbRomTypeGet(cmbWromType), cmbWromType.SelectedIndex != 0, tbWromValue.Text);
+
+            Console.WriteLine("[SW-Main][WromSet ]" + CmInf + "Ended-WromSet");
+        }
+
+        // The first item of the parameter and ROM lists holds a byte, the others a word. The
+        // decimal value goes out as one line, or as its MSB line followed by its LSB line.
+        private void SetWriteValueLine(string code, string address, bool word, string text)
+        {
+            int value;
+            if (!int.TryParse(text, out value) || value < 0 || value > (word ? 65535 : 255))
+            {
+                Console.WriteLine("[SW-Main][WriteSet]" + CmErr + "Detected-WarningOutOfRangeInputValue");
+                UserMsgBoxShow("WarningOutOfRangeInputValue");
+                return;
+            }
+
+            if (!word)
+                SetScenarioLine(code + address + value.ToString("X2") + "---", "Byte");
+            else if (SetScenarioLine(code + address + (value / 256).ToString("X2") + "--M", "Word"))
+                SetScenarioLine(code + address + (value % 256).ToString("X2") + "--L", "Word");
+        }
+
+        private void btnWmodeSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][WmodeSet]" + CmInf + "Started-WmodeSet");
+
+            FocusCheckLsb();
+
+            SetScenarioLine("WMd" + cmbModeTypeGet(cmbWmodeType) + cmbWmodeValueGet() + "---", "Byte");
+
+            Console.WriteLine("[SW-Main][WmodeSet]" + CmInf + "Ended-WmodeSet");
+        }
+
+        private void btnWallSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][WallSet ]" + CmInf + "Started-WallSet");
+
+            FocusCheckLsb();
+
+            SetScenarioLine("WAl-------", "Byte");
+
+            Console.WriteLine("[SW-Main][WallSet ]" + CmInf + "Ended-WallSet");
+        }
+
+        private void btnRparaSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][RparaSet]" + CmInf + "Started-RparaSet");
+
+            FocusCheckLsb();
+
+            SetScenarioLine("RPa" + cmbParaTypeGet(cmbRparaType) + "-----", "Byte");
+
+            Console.WriteLine("[SW-Main][RparaSet]" + CmInf + "Ended-RparaSet");
+        }
+
+        private void btnRromSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][RromSet ]" + CmInf + "Started-RromSet");
+
+            FocusCheckLsb();
+
+            SetScenarioLine("RRm" + cmbRomTypeGet(cmbRromType) + "-----", "Byte");
+
+            Console.WriteLine("[SW-Main][RromSet ]" + CmInf + "Ended-RromSet");
+        }
+
+        private void btnRmodeSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][RmodeSet]" + CmInf + "Started-RmodeSet");
+
+            FocusCheckLsb();
+
+            SetScenarioLine("RMd" + cmbModeTypeGet(cmbRmodeType) + "-----", "Byte");
+
+            Console.WriteLine("[SW-Main][RmodeSet]" + CmInf + "Ended-RmodeSet");
+        }
+
+        private void btnRallSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][RallSet ]" + CmInf + "Started-RallSet");
+
+            FocusCheckLsb();
+
+            SetScenarioLine("RAl-------", "Byte");
+
+            Console.WriteLine("[SW-Main][RallSet ]" + CmInf + "Ended-RallSet");
+        }
+
+        private void btnSpecialSet_Click(object sender, EventArgs e)
+        {
+            Console.WriteLine("[SW-Main][SpclSet ]" + CmInf + "Started-SpecialSet");
+
+            FocusCheckLsb();
+
+            SetScenarioLine(cmbSpecialTypeGet() + "-------", "Byte");
+
+            Console.WriteLine("[SW-Main][SpclSet ]" + CmInf + "Ended-SpecialSet");
         }
     }
 }

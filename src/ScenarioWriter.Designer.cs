@@ -125,8 +125,8 @@ namespace ScenarioWriter
             // 
             resources.ApplyResources(this.tableLayoutPanel1, "tableLayoutPanel1");
             this.tableLayoutPanel1.Controls.Add(this.gbDebugWindow, 0, 3);
-            this.tableLayoutPanel1.Controls.Add(this.gbScenarioScreen, 2, 0);
-            this.tableLayoutPanel1.Controls.Add(this.gbRoleList, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.gbScenarioScreen, 3, 0);
+            this.tableLayoutPanel1.Controls.Add(this.gbRoleList, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.gbFileContorol, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.gbModeSetting, 0, 2);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";

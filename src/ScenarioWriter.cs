@@ -21,6 +21,10 @@ namespace ScenarioWriter
         bool OverwriteEditMode = false;
         System.Drawing.Size FormSize = new System.Drawing.Size();
         string LastFilePath = "";
+        //書込み・読出しcmbの項目(パラメータはアドレス01から、ROMは10から順に)と書込みモードの設定値
+        string[] ParaTypeItems = { "MeasureTimes", "UpperLimit", "LowerLimit" };
+        string[] RomTypeItems = { "ReferenceVoltage", "KH_R1", "KH_R2", "KH_R3", "KH_R4", "KH_R5", "KH_R6", "KH_R7", "KH_R8" };
+        string[][] ModeValueItems = { new string[] { "Single", "Continuous" }, new string[] { "Moisture", "Temperature" } };
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Panel pnlRoleList;
@@ -328,6 +332,216 @@ namespace ScenarioWriter
                 System.Console.WriteLine("[SW-List][FocusChk]" + CmInf + "ReFocused-SelectedLine=" + SelectedLine);
             }
             System.Console.WriteLine("[SW-List][FocusChk]" + CmInf + "Ended-FocusCheckLsb");
+        }
+        //シナリオファイルの1行を解析してリストに1行追加する(rowは0始まりの行番号)
+        public void ScenarioViewSet(string line, int row)
+        {
+            string Series = line, Class = "", Option = "", Value = "", Color = "";
+            string Cmd = line.Length == 10 ? line.Substring(0, 3) : "";
+            try
+            {
+                Option = "-";
+                Value = "-";
+                Color = line.Substring(0, 1);
+                if (Cmd == "MMs" || Cmd == "MTp")
+                {
+                    Series = MDRX1_ScenarioWriter.Properties.Resources.listSeriesMeasure;
+                    Class = (Cmd == "MMs") ? MDRX1_ScenarioWriter.Properties.Resources.listClassMois : MDRX1_ScenarioWriter.Properties.Resources.listClassTemp;
+                    if (Cmd == "MMs")
+                        Option = (line[3] == 'H' ? "High" : "Low") + ",Range" + int.Parse(line.Substring(4, 1));
+                }
+                else if (Cmd == "IBl" || Cmd == "IBz" || Cmd == "IPf" || Cmd == "IRs" || Cmd == "ILd")
+                {
+                    Series = MDRX1_ScenarioWriter.Properties.Resources.listSeriesIO;
+                    if (Cmd == "IBl")
+                    {
+                        Class = MDRX1_ScenarioWriter.Properties.Resources.listClassLight;
+                        Option = OnOffItem(line.Substring(3, 4));
+                    }
+                    else if (Cmd == "IBz")
+                    {
+                        Class = MDRX1_ScenarioWriter.Properties.Resources.listClassBuzzer;
+                        Option = int.Parse(line.Substring(3, 4)) + "ms";
+                    }
+                    else if (Cmd == "ILd")
+                    {
+                        Class = MDRX1_ScenarioWriter.Properties.Resources.listClassLcd;
+                        Option = (line.Substring(3, 2) == "Bl") ? "Backlight" : "Contrast";
+                        Value = (line.Substring(5, 2) == "Lv") ? "Level" + int.Parse(line.Substring(7, 2)) : OnOffItem(line.Substring(5, 4));
+                    }
+                    else
+                    {
+                        Class = MDRX1_ScenarioWriter.Properties.Resources.listClassPower;
+                        Option = (Cmd == "IPf") ? "PowerOFF" : "Restart";
+                    }
+                }
+                else if (Cmd.StartsWith("L") || Cmd.StartsWith("T"))
+                {
+                    Series = MDRX1_ScenarioWriter.Properties.Resources.listSeriesTimer;
+                    if (Cmd.StartsWith("L"))
+                    {
+                        Class = MDRX1_ScenarioWriter.Properties.Resources.listClassLoop;
+                        Option = int.Parse(line.Substring(1, 3)) + MDRX1_ScenarioWriter.Properties.Resources.listUnitTimes + "," + int.Parse(line.Substring(4, 5)) + "min" + MDRX1_ScenarioWriter.Properties.Resources.listUnitInterval;
+                    }
+                    else
+                    {
+                        Class = MDRX1_ScenarioWriter.Properties.Resources.listClassWait;
+                        Option = int.Parse(line.Substring(1, 8)) + "sec";
+                    }
+                }
+                else if (Cmd == "WPa" || Cmd == "WRm" || Cmd == "RPa" || Cmd == "RRm")
+                {
+                    //パラメータはアドレス01から、ROM(EEPROM)は10からcmbの項目順
+                    int Address = Convert.ToInt32(line.Substring(3, 2), 16);
+                    Option = (Cmd[1] == 'P') ? ParaTypeItems[Address - 0x01] : RomTypeItems[Address - 0x10];
+                    if (Cmd[0] == 'R')
+                    {
+                        Series = MDRX1_ScenarioWriter.Properties.Resources.listSeriesRead;
+                        Class = (Cmd[1] == 'P') ? MDRX1_ScenarioWriter.Properties.Resources.listClassPara : MDRX1_ScenarioWriter.Properties.Resources.listClassEeprom;
+                    }
+                    else
+                    {
+                        Series = MDRX1_ScenarioWriter.Properties.Resources.listSeriesWrite;
+                        Class = (Cmd[1] == 'P') ? MDRX1_ScenarioWriter.Properties.Resources.listClassPara : MDRX1_ScenarioWriter.Properties.Resources.listClassRom;
+                        string Data = line.Substring(5, 2);
+                        Value = Convert.ToInt32(Data, 16).ToString();
+                        //ワード値：上位行(MSB)は値を覚えておき、次の下位行(LSB)でワード値を表示
+                        if (line[9] == 'M')
+                        {
+                            Option += "(MSB)";
+                            Value = "-";
+                            if (Cmd[1] == 'P')
+                                MsbParaMemory = Data;
+                            else
+                                MsbEeprMemory = Data;
+                        }
+                        else if (line[9] == 'L')
+                        {
+                            Option += "(LSB)";
+                            Value = (Convert.ToInt32((Cmd[1] == 'P') ? MsbParaMemory : MsbEeprMemory, 16) * 256 + Convert.ToInt32(Data, 16)).ToString();
+                        }
+                    }
+                }
+                else if (Cmd == "WMd" || Cmd == "RMd" || Cmd == "WAl" || Cmd == "RAl")
+                {
+                    Series = (Cmd[0] == 'W') ? MDRX1_ScenarioWriter.Properties.Resources.listSeriesWrite : MDRX1_ScenarioWriter.Properties.Resources.listSeriesRead;
+                    Class = (Cmd.EndsWith("Md")) ? MDRX1_ScenarioWriter.Properties.Resources.listClassMode : MDRX1_ScenarioWriter.Properties.Resources.listClassAll;
+                    if (Cmd.EndsWith("Md"))
+                    {
+                        int ModeType = (line.Substring(3, 2) == "Ms") ? 0 : 1;
+                        Option = (ModeType == 0) ? "MeasureMode" : "DisplayMode";
+                        if (Cmd == "WMd")
+                            Value = ModeValueItems[ModeType][int.Parse(line.Substring(5, 2))];
+                    }
+                }
+                else if (Cmd == "SCa" || Cmd == "SNm")
+                {
+                    Series = MDRX1_ScenarioWriter.Properties.Resources.listSeriesSpecial;
+                    Class = (Cmd == "SCa") ? MDRX1_ScenarioWriter.Properties.Resources.listClassCalibrationMode : MDRX1_ScenarioWriter.Properties.Resources.listClassNormalMode;
+                }
+                else
+                {
+                    throw new FormatException();
+                }
+            }
+            catch
+            {
+                //解析できない行はそのまま既定色で表示
+                Series = line;
+                Class = Option = Value = Color = "";
+                System.Console.WriteLine("[SW-List][ViewSet ]" + CmErr + "Detected-UnknownLine=" + line);
+            }
+            System.Windows.Forms.ListViewItem listviewitem = lvScenarioScreen.Items.Add((row + 1).ToString());
+            listviewitem.SubItems.Add(Series);
+            listviewitem.SubItems.Add(Class);
+            listviewitem.SubItems.Add(Option);
+            listviewitem.SubItems.Add(Value);
+            ListColorSet(Color, row);
+        }
+        //"Ston"/"Stof"をcmbの項目名に戻す
+        private string OnOffItem(string code)
+        {
+            return (code == "Ston") ? "ON" : "OFF";
+        }
+        //選択行の末尾文字から、ワード値の上位行(WordMsb)・下位行(WordLsb)・それ以外(Byte、EOF行も)を判定
+        private string CheckSelectLineCharacter()
+        {
+            string[] lines = File.ReadAllLines(EditScenario, System.Text.Encoding.Default);
+            if (SelectedLine >= 0 && SelectedLine < lines.Length)
+            {
+                if (lines[SelectedLine].EndsWith("M"))
+                    return "WordMsb";
+                if (lines[SelectedLine].EndsWith("L"))
+                    return "WordLsb";
+            }
+            return "Byte";
+        }
+        //シナリオファイルに1行書込む。選択行の前に挿入(上書き編集では選択行を置換え)、選択なし・EOF選択は末尾に追加
+        private bool SetScenarioLine(string line, string type)
+        {
+            int VarNoItem = 0;
+            System.Console.WriteLine("[SW-List][SetLine ]" + CmInf + "Started-SetScenarioLine=" + line);
+            if (!File.Exists(EditScenario))
+            {
+                System.Console.WriteLine("[SW-List][SetLine ]" + CmErr + "Detected-ErrorEditFileNotFound");
+                UserMsgBoxShow("ErrorEditFileNotFound");
+                return false;
+            }
+            try
+            {
+                //書込み可能か確認
+                StreamWriter sw = new StreamWriter(EditScenario, true, Encoding.GetEncoding("shift_jis"));
+                sw.Close();
+            }
+            catch
+            {
+                System.Console.WriteLine("[SW-List][SetLine ]" + CmErr + "Detected-WarningCanNotEditOpeningFile");
+                UserMsgBoxShow("WarningCanNotEditOpeningFile");
+                return false;
+            }
+            //ワード値の下位行は上位行と一つの編集なので、バックアップは上位行の前だけ
+            if (!WordLsbInsert)
+            {
+                File.Copy(EditScenario, AppPath + "Scenario\\Backup.sro", true);
+                System.Console.WriteLine("[SW-List][SetLine ]" + CmInf + "Backuped-ScenarioFile");
+            }
+            //上書き編集では選択行を置換える(上位行なら下位行も)
+            bool Overwrite = OverwriteEditMode && !WordLsbInsert;
+            bool SelectMsb = SelectedLine >= 0 && CheckSelectLineCharacter() == "WordMsb";
+            StreamReader sr = new StreamReader(EditScenario, System.Text.Encoding.Default);
+            StreamWriter sw2 = new StreamWriter(AppPath + "Scenario\\Temp.sro", false, Encoding.GetEncoding("shift_jis"));
+            while (sr.Peek() >= 0)
+            {
+                string strBufferLine = sr.ReadLine();
+                if (VarNoItem == SelectedLine)
+                    sw2.WriteLine(line);
+                if (!Overwrite || (VarNoItem != SelectedLine && !(SelectMsb && VarNoItem == SelectedLine + 1)))
+                    sw2.WriteLine(strBufferLine);
+                VarNoItem++;
+            }
+            //選択なし・EOF選択は末尾に追加
+            if (SelectedLine < 0 || SelectedLine >= VarNoItem)
+                sw2.WriteLine(line);
+            sr.Close();
+            sw2.Close();
+            File.Delete(EditScenario);
+            File.Move(AppPath + "Scenario\\Temp.sro", EditScenario);
+            //選択は次の行へ(挿入では元の選択行のまま、上書きでは次の行)
+            if (SelectedLine >= 0)
+                SelectedLine++;
+            if (type == "Word")
+                WordLsbInsert = !WordLsbInsert;
+            DrawingList("Normal");
+            System.Console.WriteLine("[SW-List][SetLine ]" + CmInf + "Ended-SetScenarioLine");
+            return true;
+        }
+        //編集ボタン("Enable"|"Disable")：各ステップの追加、削除、取消し、保存
+        private void ButtonEnable(string mode)
+        {
+            foreach (Button button in new Button[] { btnMoisSet, btnTempSet, btnLightSet, btnBuzzerSet, btnPowerSet, btnLcdSet, btnLoopSet, btnWaitSet,
+                btnWparaSet, btnWromSet, btnWmodeSet, btnWallSet, btnRparaSet, btnRromSet, btnRmodeSet, btnRallSet, btnSpecialSet,
+                btnRoleDel, btnEditUndo, btnSaveScenario })
+                button.Enabled = (mode == "Enable");
         }
     }
 }
