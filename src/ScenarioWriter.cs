@@ -263,8 +263,8 @@ namespace ScenarioWriter
                 listviewitem.SubItems.Add("");
                 listviewitem.SubItems.Add("");
                 ListColorSet("S", no);
-                //選択行があればその行を再び選択状態にする
-                if (SelectedLine >= 0)
+                //選択行があればその行を再び選択状態にする(取消しで行が減った場合は選択なし)
+                if (SelectedLine >= 0 && SelectedLine < lvScenarioScreen.Items.Count)
                 {
                     //リストで選択状態行を選択状態にする
                     lvScenarioScreen.Items[SelectedLine].Selected = true;

@@ -79,6 +79,19 @@ namespace ScenarioWriter.Tests
             Application.DoEvents();
         }
 
+        public void Choose(string combo, string item)
+        {
+            Control<ComboBox>(combo).SelectedItem = item;
+        }
+
+        public object[] Items(string combo)
+        {
+            ComboBox box = Control<ComboBox>(combo);
+            object[] items = new object[box.Items.Count];
+            box.Items.CopyTo(items, 0);
+            return items;
+        }
+
         public void Select(int row)
         {
             ListView list = Control<ListView>("lvScenarioScreen");

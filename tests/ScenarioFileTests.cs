@@ -1,0 +1,130 @@
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+using Res = MDRX1_ScenarioWriter.Properties.Resources;
+
+namespace ScenarioWriter.Tests
+{
+    public class ScenarioFileTests
+    {
+        [Fact]
+        public void NewCreatesEmptyScenarioAndAsksBeforeEmptyingIt()
+        {
+            using (FormFixture f = new FormFixture())
+            {
+                f.Click("btnNewSenario");
+                Assert.True(File.Exists(FormFixture.NewScenario));
+                Assert.Equal(new[] { "1", "EOF", "", "", "" }, f.Row(0));
+                Assert.True(f.Control<Button>("btnMoisSet").Enabled);
+                Assert.True(f.Control<Button>("btnSaveScenario").Enabled);
+                f.Click("btnTempSet");
+                f.Answer = DialogResult.No;
+                f.Click("btnNewSenario");
+                Assert.Equal(new[] { "ScenarioWriter[Warning-NewFileOverWrite]" }, f.Messages);
+                Assert.Equal(new[] { "MTp-------" }, File.ReadAllLines(FormFixture.NewScenario));
+            }
+        }
+
+        [Fact]
+        public void StartOpensLastFile()
+        {
+            Directory.CreateDirectory(FormFixture.ScenarioFolder);
+            string last = Path.Combine(Path.GetTempPath(), "last scenario.sro");
+            File.WriteAllLines(last, new[] { "MTp-------", "IBlStof---" });
+            using (FormFixture f = new FormFixture(lastFile: last))
+            {
+                Assert.Equal(new[] { "2", Res.listSeriesIO, Res.listClassLight, "OFF", "-" }, f.Row(1));
+                Assert.Equal("3", f.Row(2)[0]);
+                Assert.EndsWith("[ " + last + " ]", f.Form.Text);
+                Assert.True(f.Control<Button>("btnRoleDel").Enabled);
+            }
+        }
+
+        [Fact]
+        public void StepGoesBeforeSelectedRowAndSelectionStays()
+        {
+            using (FormFixture f = ScenarioWith("MTp-------", "WAl-------"))
+            {
+                f.Select(1);
+                f.Click("btnLightSet");
+                Assert.Equal(new[] { "MTp-------", "IBlSton---", "WAl-------" }, f.Lines());
+                Assert.Equal(Res.listClassAll, f.Control<ListView>("lvScenarioScreen").SelectedItems[0].SubItems[2].Text);
+            }
+        }
+
+        [Fact]
+        public void OverwriteReplacesSelectedWordPairAndMovesOn()
+        {
+            using (FormFixture f = ScenarioWith("MTp-------", "WPa0201--M", "WPa0202--L", "WAl-------"))
+            {
+                f.Control<CheckBox>("cbOverwriteEditMode").Checked = true;
+                f.Select(2);
+                f.Click("btnTempSet");
+                Assert.Equal(new[] { "MTp-------", "MTp-------", "WAl-------" }, f.Lines());
+                Assert.Equal(2, f.Control<ListView>("lvScenarioScreen").SelectedItems[0].Index);
+            }
+        }
+
+        [Fact]
+        public void DeleteTakesWordPairAndUndoSwapsBack()
+        {
+            using (FormFixture f = ScenarioWith("MTp-------", "WRm1101--M", "WRm1102--L", "WAl-------"))
+            {
+                f.Click("btnEditUndo");
+                Assert.Equal(new[] { "ScenarioWriter[Warning-NoEditHistory]" }, f.Messages);
+                f.Select(1);
+                f.Click("btnRoleDel");
+                Assert.Equal(new[] { "MTp-------", "WAl-------" }, f.Lines());
+                f.Click("btnEditUndo");
+                Assert.Equal(4, f.Lines().Length);
+                Assert.Equal(new[] { "3", Res.listSeriesWrite, Res.listClassRom, "KH_R1(LSB)", "258" }, f.Row(2));
+                f.Click("btnEditUndo");
+                Assert.Equal(new[] { "MTp-------", "WAl-------" }, f.Lines());
+                Assert.Single(f.Messages);
+            }
+        }
+
+        // A step with the LSB row selected goes before its MSB row; a word written with the EOF
+        // row selected goes last, MSB then LSB, and undoes as one edit.
+        [Fact]
+        public void WordPairsStayTogether()
+        {
+            using (FormFixture f = ScenarioWith("WPa0201--M", "WPa0202--L"))
+            {
+                f.Select(1);
+                f.Click("btnTempSet");
+                Assert.Equal(new[] { "MTp-------", "WPa0201--M", "WPa0202--L" }, f.Lines());
+                f.Select(3);
+                f.Choose("cmbWparaType", "LowerLimit");
+                f.Control<TextBox>("tbWparaValue").Text = "513";
+                f.Click("btnWparaSet");
+                Assert.Equal(new[] { "MTp-------", "WPa0201--M", "WPa0202--L", "WPa0302--M", "WPa0301--L" }, f.Lines());
+                Assert.Equal("EOF", f.Control<ListView>("lvScenarioScreen").SelectedItems[0].SubItems[1].Text);
+                f.Click("btnEditUndo");
+                Assert.Equal(3, f.Lines().Length);
+            }
+        }
+
+        [Fact]
+        public void UnknownLineIsShownAsItIs()
+        {
+            using (FormFixture f = ScenarioWith("XYZ", "IBzabcd---"))
+            {
+                Assert.Equal(new[] { "1", "XYZ", "", "", "" }, f.Row(0));
+                Assert.Equal("IBzabcd---", f.Row(1)[1]);
+                Assert.Equal(Color.DimGray, f.Control<ListView>("lvScenarioScreen").Items[1].ForeColor);
+            }
+        }
+
+        // A master-mode form editing a new scenario that holds the given lines.
+        static FormFixture ScenarioWith(params string[] lines)
+        {
+            FormFixture f = new FormFixture(master: true);
+            f.Click("btnNewSenario");
+            File.WriteAllLines(FormFixture.NewScenario, lines);
+            f.Call("DrawingList", "Normal");
+            return f;
+        }
+    }
+}
