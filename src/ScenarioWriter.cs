@@ -336,12 +336,10 @@ namespace ScenarioWriter
         //シナリオファイルの1行を解析してリストに1行追加する(rowは0始まりの行番号)
         public void ScenarioViewSet(string line, int row)
         {
-            string Series = line, Class = "", Option = "", Value = "", Color = "";
+            string Series = line, Class = "", Option = "-", Value = "-", Color = "";
             string Cmd = line.Length == 10 ? line.Substring(0, 3) : "";
             try
             {
-                Option = "-";
-                Value = "-";
                 Color = line.Substring(0, 1);
                 if (Cmd == "MMs" || Cmd == "MTp")
                 {
