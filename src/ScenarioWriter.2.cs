@@ -833,8 +833,8 @@ namespace ScenarioWriter
 
 		private void cmbWmodeTypeSet()
 		{
-			cmbItemsSet(cmbWmodeType, "MeasureMode", "DisplayMode");
-			cmbItemsSet(cmbRmodeType, "MeasureMode", "DisplayMode");
+			cmbItemsSet(cmbWmodeType, ModeTypeItems);
+			cmbItemsSet(cmbRmodeType, ModeTypeItems);
 		}
 
 		private void cmbWmodeValueSet()

@@ -21,9 +21,10 @@ namespace ScenarioWriter
         bool OverwriteEditMode = false;
         System.Drawing.Size FormSize = new System.Drawing.Size();
         string LastFilePath = "";
-        //書込み・読出しcmbの項目(パラメータはアドレス01から、ROMは10から順に)と書込みモードの設定値
+        //書込み・読出しcmbの項目(パラメータはアドレス01から、ROMは10から順に)、モードの種類と書込みモードの設定値
         string[] ParaTypeItems = { "MeasureTimes", "UpperLimit", "LowerLimit" };
         string[] RomTypeItems = { "ReferenceVoltage", "KH_R1", "KH_R2", "KH_R3", "KH_R4", "KH_R5", "KH_R6", "KH_R7", "KH_R8" };
+        string[] ModeTypeItems = { "MeasureMode", "DisplayMode" };
         string[][] ModeValueItems = { new string[] { "Single", "Continuous" }, new string[] { "Moisture", "Temperature" } };
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
@@ -402,7 +403,8 @@ namespace ScenarioWriter
                         Series = MDRX1_ScenarioWriter.Properties.Resources.listSeriesWrite;
                         Class = (Cmd[1] == 'P') ? MDRX1_ScenarioWriter.Properties.Resources.listClassPara : MDRX1_ScenarioWriter.Properties.Resources.listClassRom;
                         string Data = line.Substring(5, 2);
-                        Value = Convert.ToInt32(Data, 16).ToString();
+                        int DataValue = Convert.ToInt32(Data, 16);
+                        Value = DataValue.ToString();
                         //ワード値：上位行(MSB)は値を覚えておき、次の下位行(LSB)でワード値を表示
                         if (line[9] == 'M')
                         {
@@ -416,7 +418,7 @@ namespace ScenarioWriter
                         else if (line[9] == 'L')
                         {
                             Option += "(LSB)";
-                            Value = (Convert.ToInt32((Cmd[1] == 'P') ? MsbParaMemory : MsbEeprMemory, 16) * 256 + Convert.ToInt32(Data, 16)).ToString();
+                            Value = (Convert.ToInt32((Cmd[1] == 'P') ? MsbParaMemory : MsbEeprMemory, 16) * 256 + DataValue).ToString();
                         }
                     }
                 }
@@ -427,7 +429,7 @@ namespace ScenarioWriter
                     if (Cmd.EndsWith("Md"))
                     {
                         int ModeType = (line.Substring(3, 2) == "Ms") ? 0 : 1;
-                        Option = (ModeType == 0) ? "MeasureMode" : "DisplayMode";
+                        Option = ModeTypeItems[ModeType];
                         if (Cmd == "WMd")
                             Value = ModeValueItems[ModeType][int.Parse(line.Substring(5, 2))];
                     }
