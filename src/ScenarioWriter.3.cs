@@ -179,6 +179,8 @@ namespace ScenarioWriter
                 DrawingList("Normal");
 
                 ButtonEnable("Enable");
+                if (AbnormalLine)
+                    UserMsgBoxShow("ErrorAbnormalScenarioFile");
 
                 Console.WriteLine("[SW-Main]" + CmMethod + CmInf + "Detected-EditFile");
             }
@@ -450,6 +452,8 @@ namespace ScenarioWriter
 
                 ButtonEnable("Enable");
                 Console.WriteLine("[SW-Main][EditSnro]" + CmInf + "Enabled-EditButton");
+                if (AbnormalLine)
+                    UserMsgBoxShow("ErrorAbnormalScenarioFile");
 
                 Console.WriteLine("[SW-Main][EditSnro]" + CmInf + "Ended-ReeditScenario");
             }

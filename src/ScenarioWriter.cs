@@ -21,6 +21,8 @@ namespace ScenarioWriter
         bool OverwriteEditMode = false;
         System.Drawing.Size FormSize = new System.Drawing.Size();
         string LastFilePath = "";
+        //開いたシナリオにステップとして読めない行があったか
+        bool AbnormalLine = false;
         //書込み・読出しcmbの項目(パラメータはアドレス01から、ROMは10から順に)、モードの種類と書込みモードの設定値
         string[] ParaTypeItems = { "MeasureTimes", "UpperLimit", "LowerLimit" };
         string[] RomTypeItems = { "ReferenceVoltage", "KH_R1", "KH_R2", "KH_R3", "KH_R4", "KH_R5", "KH_R6", "KH_R7", "KH_R8" };
@@ -245,6 +247,7 @@ namespace ScenarioWriter
             {
                 //保存シナリオを読み込み
                 StreamReader sr = new StreamReader(EditScenario, System.Text.Encoding.Default);
+                AbnormalLine = false;
                 while (sr.Peek() >= 0)
                 {
                     string str = sr.ReadLine();
@@ -446,9 +449,10 @@ namespace ScenarioWriter
             }
             catch
             {
-                //解析できない行はそのまま既定色で表示
+                //解析できない行はそのまま既定色で表示し、開いたファイルを異常とする
                 Series = line;
                 Class = Option = Value = Color = "";
+                AbnormalLine = true;
                 System.Console.WriteLine("[SW-List][ViewSet ]" + CmErr + "Detected-UnknownLine=" + line);
             }
             System.Windows.Forms.ListViewItem listviewitem = lvScenarioScreen.Items.Add((row + 1).ToString());

@@ -16,6 +16,8 @@ namespace ScenarioWriter.Tests
         public readonly ScenarioWriter Form;
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.Yes;
+        // The full path that a file dialog is answered with.
+        public string FileName;
         public static readonly string ScenarioFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Scenario");
 
         // The test host's application base has no closing separator, unlike a started program's,
@@ -50,6 +52,16 @@ namespace ScenarioWriter.Tests
             {
                 if (open != Form && open.Modal)
                 {
+                    // A file dialog: the path goes into its file name box and its Save/Open button is pressed.
+                    foreach (Control box in open.Controls)
+                    {
+                        if (box.GetType() == typeof(ComboBox) && ((ComboBox)box).DropDownStyle == ComboBoxStyle.DropDown)
+                        {
+                            box.Text = FileName;
+                            ((Button)open.AcceptButton).PerformClick();
+                            return;
+                        }
+                    }
                     Messages.Add(open.Text);
                     open.DialogResult = Answer;
                     return;

@@ -1,8 +1,8 @@
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
 using Res = MDRX1_ScenarioWriter.Properties.Resources;
+using Settings = MDRX1_ScenarioWriter.Properties.Settings;
 
 namespace ScenarioWriter.Tests
 {
@@ -106,14 +106,61 @@ namespace ScenarioWriter.Tests
             }
         }
 
+        // A line that is no step makes the file abnormal: the editor goes back to the template.
         [Fact]
-        public void UnknownLineIsShownAsItIs()
+        public void StartRefusesFileWithLineThatIsNoStep()
         {
-            using (FormFixture f = ScenarioWith("XYZ", "IBzabcd---"))
+            string last = Path.Combine(Path.GetTempPath(), "abnormal scenario.sro");
+            File.WriteAllLines(last, new[] { "IBlSton---", "T00000005-", "XYZ" });
+            using (FormFixture f = new FormFixture(lastFile: last))
             {
-                Assert.Equal(new[] { "1", "XYZ", "", "", "" }, f.Row(0));
-                Assert.Equal("IBzabcd---", f.Row(1)[1]);
-                Assert.Equal(Color.DimGray, f.Control<ListView>("lvScenarioScreen").Items[1].ForeColor);
+                Assert.Equal(new[] { "ScenarioWriter[Error-AbnormalScenarioFile]" }, f.Messages);
+                Assert.Equal(4, f.Control<ListView>("lvScenarioScreen").Items.Count);
+                Assert.Equal(Res.listClassLoop, f.Row(2)[2]);
+                Assert.Equal("", Settings.Default.LastFilePath);
+                Assert.False(f.Control<Button>("btnMoisSet").Enabled);
+            }
+        }
+
+        [Fact]
+        public void SaveMovesNewScenarioToChosenFileAndGoesOnEditingIt()
+        {
+            string saved = Path.Combine(Path.GetTempPath(), "saved scenario.sro");
+            File.Delete(saved);
+            using (FormFixture f = new FormFixture())
+            {
+                f.Click("btnNewSenario");
+                f.Click("btnTempSet");
+                f.FileName = saved;
+                f.Click("btnSaveScenario");
+                Assert.Equal(new[] { "MTp-------" }, File.ReadAllLines(saved));
+                Assert.False(File.Exists(FormFixture.NewScenario));
+                Assert.EndsWith("[ " + saved + " ]", f.Form.Text);
+                f.Click("btnLightSet");
+                Assert.Equal(new[] { "MTp-------", "IBlSton---" }, File.ReadAllLines(saved));
+                File.Delete(saved);
+                f.Click("btnSaveScenario");
+                Assert.Equal(new[] { "ScenarioWriter[Error-SaveFileNotFound]" }, f.Messages);
+            }
+        }
+
+        [Fact]
+        public void ReeditOpensChosenFileAndRefusesAbnormalOne()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "reedit scenario.sro");
+            File.WriteAllLines(file, new[] { "MTp-------", "SNm-------" });
+            using (FormFixture f = new FormFixture(master: true))
+            {
+                f.FileName = file;
+                f.Click("btnReeditScenario");
+                Assert.Equal(new[] { "2", Res.listSeriesSpecial, Res.listClassNormalMode, "-", "-" }, f.Row(1));
+                Assert.Equal(file, Settings.Default.LastFilePath);
+                Assert.True(f.Control<Button>("btnRoleDel").Enabled);
+                File.WriteAllLines(file, new[] { "MTp-------", "IBzabcd---" });
+                f.Click("btnReeditScenario");
+                Assert.Equal(new[] { "ScenarioWriter[Error-AbnormalScenarioFile]" }, f.Messages);
+                Assert.Equal("", Settings.Default.LastFilePath);
+                Assert.False(f.Control<Button>("btnRoleDel").Enabled);
             }
         }
 
