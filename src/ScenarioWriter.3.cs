@@ -628,7 +628,7 @@ namespace ScenarioWriter
                 // The file is read with the system default encoding but written as shift_jis.
                 // These match only where the system code page is Shift-JIS.
                 StreamReader sr = new StreamReader(EditScenario, Encoding.Default);
-                StreamWriter sw2 = new StreamWriter(AppPath + "Scenario\\Temp.sro", true, Encoding.GetEncoding("shift_jis"));
+                StreamWriter sw2 = new StreamWriter(AppPath + "Scenario\\Temp.sro", false, Encoding.GetEncoding("shift_jis"));
 
                 while (sr.Peek() >= 0)
                 {

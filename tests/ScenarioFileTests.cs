@@ -8,21 +8,33 @@ namespace ScenarioWriter.Tests
 {
     public class ScenarioFileTests
     {
+        // Started from another working directory, as when a scenario file elsewhere is opened.
         [Fact]
         public void NewCreatesEmptyScenarioAndAsksBeforeEmptyingIt()
         {
-            using (FormFixture f = new FormFixture())
+            string own = Directory.GetCurrentDirectory();
+            string elsewhere = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "elsewhere")).FullName;
+            Directory.SetCurrentDirectory(elsewhere);
+            try
             {
-                f.Click("btnNewSenario");
-                Assert.True(File.Exists(FormFixture.NewScenario));
-                Assert.Equal(new[] { "1", "EOF", "", "", "" }, f.Row(0));
-                Assert.True(f.Control<Button>("btnMoisSet").Enabled);
-                Assert.True(f.Control<Button>("btnSaveScenario").Enabled);
-                f.Click("btnTempSet");
-                f.Answer = DialogResult.No;
-                f.Click("btnNewSenario");
-                Assert.Equal(new[] { "ScenarioWriter[Warning-NewFileOverWrite]" }, f.Messages);
-                Assert.Equal(new[] { "MTp-------" }, File.ReadAllLines(FormFixture.NewScenario));
+                using (FormFixture f = new FormFixture())
+                {
+                    f.Click("btnNewSenario");
+                    Assert.True(File.Exists(FormFixture.NewScenario));
+                    Assert.Equal(new[] { "1", "EOF", "", "", "" }, f.Row(0));
+                    Assert.True(f.Control<Button>("btnMoisSet").Enabled);
+                    Assert.True(f.Control<Button>("btnSaveScenario").Enabled);
+                    f.Click("btnTempSet");
+                    f.Answer = DialogResult.No;
+                    f.Click("btnNewSenario");
+                    Assert.Equal(new[] { "ScenarioWriter[Warning-NewFileOverWrite]" }, f.Messages);
+                    Assert.Equal(new[] { "MTp-------" }, File.ReadAllLines(FormFixture.NewScenario));
+                    Assert.False(Directory.Exists(Path.Combine(elsewhere, "Scenario")));
+                }
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(own);
             }
         }
 
@@ -73,6 +85,8 @@ namespace ScenarioWriter.Tests
             {
                 f.Click("btnEditUndo");
                 Assert.Equal(new[] { "ScenarioWriter[Warning-NoEditHistory]" }, f.Messages);
+                // A temp file left by an earlier, interrupted delete.
+                File.WriteAllLines(Path.Combine(FormFixture.ScenarioFolder, "Temp.sro"), new[] { "IBlStof---" });
                 f.Select(1);
                 f.Click("btnRoleDel");
                 Assert.Equal(new[] { "MTp-------", "WAl-------" }, f.Lines());
