@@ -497,6 +497,11 @@ namespace ScenarioWriter
                         StreamWriter sw = new StreamWriter(EditScenario, true, Encoding.GetEncoding("shift_jis"));
                         sw.Close();
 
+                        // A file copied onto itself is emptied under mono before the copy fails,
+                        // so saving over the file being edited fails here, as the copy does on Windows.
+                        if (Path.GetFullPath(saveFileDialog.FileName) == Path.GetFullPath(EditScenario))
+                            throw new IOException();
+
                         // The default working file is moved rather than copied, so the Scenario
                         // folder does not keep a stale copy after a save.
                         if (EditScenario == AppPath + "Scenario\\Scenario.sro")

@@ -48,17 +48,20 @@ namespace ScenarioWriter.Tests
 
         void AnswerMessageBox()
         {
-            foreach (Form open in Application.OpenForms)
+            // The newest first: a file dialog's overwrite prompt stands above the dialog.
+            for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
             {
+                Form open = Application.OpenForms[i];
                 if (open != Form && open.Modal)
                 {
-                    // A file dialog: the path goes into its file name box and its Save/Open button is pressed.
+                    // A file dialog: the path goes into its file name box and its Save/Open button is
+                    // pressed after this tick, so the next tick can answer the prompt that it opens.
                     foreach (Control box in open.Controls)
                     {
                         if (box.GetType() == typeof(ComboBox) && ((ComboBox)box).DropDownStyle == ComboBoxStyle.DropDown)
                         {
                             box.Text = FileName;
-                            ((Button)open.AcceptButton).PerformClick();
+                            open.BeginInvoke((MethodInvoker)((Button)open.AcceptButton).PerformClick);
                             return;
                         }
                     }

@@ -152,9 +152,13 @@ namespace ScenarioWriter.Tests
                 Assert.EndsWith("[ " + saved + " ]", f.Form.Text);
                 f.Click("btnLightSet");
                 Assert.Equal(new[] { "MTp-------", "IBlSton---" }, File.ReadAllLines(saved));
+                // Saving over the file being edited fails and keeps it.
+                f.Answer = DialogResult.OK;
+                f.Click("btnSaveScenario");
+                Assert.Equal(new[] { "MTp-------", "IBlSton---" }, File.ReadAllLines(saved));
                 File.Delete(saved);
                 f.Click("btnSaveScenario");
-                Assert.Equal(new[] { "ScenarioWriter[Error-SaveFileNotFound]" }, f.Messages);
+                Assert.Equal(new[] { "Save", "ScenarioWriter[Warning-CanNotSaveEditingFile]", "ScenarioWriter[Error-SaveFileNotFound]" }, f.Messages);
             }
         }
 
