@@ -351,7 +351,7 @@ namespace ScenarioWriter
 		//-------------------------------------------------------------
 		// lvScenarioScreenカラー設定
 		//-------------------------------------------------------------
-		public void ListColorSet(string Type, int Column)
+		public void ListColorSet(string Type, int Row)
 		{
 			Color ColorMeasure;
 			Color ColorControl;
@@ -379,30 +379,29 @@ namespace ScenarioWriter
 			}
 
 			if(Type == "M"){ //■ Measure
-				// Column is used as an index into Items, so it is a row index despite its name. It
-				// must be in range of the current list or the indexer throws.
-				lvScenarioScreen.Items[Column].ForeColor = ColorMeasure;
+				// Row must be in range of the current list or the indexer throws.
+				lvScenarioScreen.Items[Row].ForeColor = ColorMeasure;
 			}
 			else if(Type == "I"){ //■ ControlBox
-				lvScenarioScreen.Items[Column].ForeColor = ColorControl;
+				lvScenarioScreen.Items[Row].ForeColor = ColorControl;
 			}
 			else if(Type == "T"){ //■ Timer(Loop)
 				// "T" and "L" both take the timer colour, so loop and wait rows look the same. Any
 				// code other than M, I, T, L, W or R falls to the default colour, including an
 				// empty string.
-				lvScenarioScreen.Items[Column].ForeColor = ColorTimer;
+				lvScenarioScreen.Items[Row].ForeColor = ColorTimer;
 			}
 			else if(Type == "L"){ //■ Timer(Wait)
-				lvScenarioScreen.Items[Column].ForeColor = ColorTimer;
+				lvScenarioScreen.Items[Row].ForeColor = ColorTimer;
 			}
 			else if(Type == "W"){ //■ Write
-				lvScenarioScreen.Items[Column].ForeColor = ColorWrite;
+				lvScenarioScreen.Items[Row].ForeColor = ColorWrite;
 			}
 			else if(Type == "R"){ //■ Read
-				lvScenarioScreen.Items[Column].ForeColor = ColorRead;
+				lvScenarioScreen.Items[Row].ForeColor = ColorRead;
 			}
 			else{ //■ Special
-				lvScenarioScreen.Items[Column].ForeColor = ColorDefault;
+				lvScenarioScreen.Items[Row].ForeColor = ColorDefault;
 			}
 
 			return;
@@ -416,7 +415,7 @@ namespace ScenarioWriter
 		private string UserMsgBoxShow(string Type)
 		{
 			//■ バージョン情報の取得
-			FileVersionInfo FileInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(AppPath + "MDRX1_ScenarioWriter.exe");
+			FileVersionInfo fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(AppPath + "MDRX1_ScenarioWriter.exe");
 
 
 			//■ 起動モード選択（確認）
@@ -615,7 +614,7 @@ namespace ScenarioWriter
 				// LastFilePath are cleared, the title goes back to the initial caption, the list
 				// is redrawn empty and the buttons are disabled. Warning branches only show the
 				// dialog and leave the current scenario and file path untouched.
-				this.Text = string.Format(FileInfo.ProductName + " v" + FileInfo.ProductVersion + MDRX1_ScenarioWriter.Properties.Resources.ScreenInitialization);
+				this.Text = string.Format(fileVersionInfo.ProductName + " v" + fileVersionInfo.ProductVersion + MDRX1_ScenarioWriter.Properties.Resources.ScreenInitialization);
 				DrawingList("Initial");	//■制御回路　初期化描画
 
 				//■ ボタングレー表示
@@ -638,7 +637,7 @@ namespace ScenarioWriter
 				//■ EditScenario初期化（新規パスの生成）
 				EditScenario = "";
 				MDRX1_ScenarioWriter.Properties.Settings.Default.LastFilePath = EditScenario;	
-				this.Text = string.Format(FileInfo.ProductName + " v" + FileInfo.ProductVersion + MDRX1_ScenarioWriter.Properties.Resources.ScreenInitialization);
+				this.Text = string.Format(fileVersionInfo.ProductName + " v" + fileVersionInfo.ProductVersion + MDRX1_ScenarioWriter.Properties.Resources.ScreenInitialization);
 				DrawingList("Initial");	//■制御回路　初期化描画
 
 				//■ ボタングレー表示
@@ -661,7 +660,7 @@ namespace ScenarioWriter
 				//■ EditScenario初期化（新規パスの生成）
 				EditScenario = "";
 				MDRX1_ScenarioWriter.Properties.Settings.Default.LastFilePath = EditScenario;	
-				this.Text = string.Format(FileInfo.ProductName + " v" + FileInfo.ProductVersion + MDRX1_ScenarioWriter.Properties.Resources.ScreenInitialization);
+				this.Text = string.Format(fileVersionInfo.ProductName + " v" + fileVersionInfo.ProductVersion + MDRX1_ScenarioWriter.Properties.Resources.ScreenInitialization);
 				DrawingList("Initial");	//■制御回路　初期化描画
 
 				//■ ボタングレー表示
@@ -817,7 +816,7 @@ namespace ScenarioWriter
 
 		#region ■ cmbSet（書込み・読出し・特殊）
 		//-------------------------------------------------------------
-		// cmbWparaTypeSet ～ cmbWromValueSet（読出しのcmbは書込みと同じ項目）
+		// cmbWparaTypeSet ～ tbWromValueSet（読出しのcmbは書込みと同じ項目）
 		//-------------------------------------------------------------
 		private void cmbWparaTypeSet()
 		{
@@ -851,12 +850,12 @@ namespace ScenarioWriter
 			cmbItemsSet(cmbSpecialType, "CalibrationMode", "NormalMode");
 		}
 
-		private void cmbWparaValueSet()
+		private void tbWparaValueSet()
 		{
 			tbWparaValue.Text = "0";
 		}
 
-		private void cmbWromValueSet()
+		private void tbWromValueSet()
 		{
 			tbWromValue.Text = "0";
 		}

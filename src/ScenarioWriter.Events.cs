@@ -329,13 +329,13 @@ namespace ScenarioWriter
 
         private void cmbWparaType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cmbWparaValueSet();
+            tbWparaValueSet();
             Console.WriteLine("[SW-Main][ComboBox]" + CmInf + "Changed-WparaType");
         }
 
         private void cmbWromType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cmbWromValueSet();
+            tbWromValueSet();
             Console.WriteLine("[SW-Main][ComboBox]" + CmInf + "Changed-WromType");
         }
 
