@@ -361,7 +361,7 @@ namespace ScenarioWriter
 			Color ColorDefault;
 
 			//■ Set ListLine Color
-			if(ColorMode == true){ //■ White(Black - Gray)モードで出力
+			if(ColorMode){ //■ White(Black - Gray)モードで出力
 				ColorMeasure	= System.Drawing.Color.LightCoral;
 				ColorControl	= System.Drawing.Color.SkyBlue;
 				ColorTimer		= System.Drawing.Color.LightSalmon;

@@ -96,13 +96,13 @@ namespace ScenarioWriter
             //--------------------
 
             //[Setting.Check]----------
-            cbDebugMode.Checked = DebugMode ? true : false;
-            cbMasterMode.Checked = MasterMode ? true : false;
-            cbEnglishMode.Checked = EnglishMode ? true : false;
-            cbLogMode.Checked = LogMode ? true : false;
-            cbColorMode.Checked = ColorMode ? true : false;
-            cbSizeKeepMode.Checked = SizeKeepMode ? true : false;
-            cbOverwriteEditMode.Checked = OverwriteEditMode ? true : false;
+            cbDebugMode.Checked = DebugMode;
+            cbMasterMode.Checked = MasterMode;
+            cbEnglishMode.Checked = EnglishMode;
+            cbLogMode.Checked = LogMode;
+            cbColorMode.Checked = ColorMode;
+            cbSizeKeepMode.Checked = SizeKeepMode;
+            cbOverwriteEditMode.Checked = OverwriteEditMode;
             Console.WriteLine("[SW-Main]" + CmMethod + CmInf + "Restored-CheckBox");
             //--------------------
 

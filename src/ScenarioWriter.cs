@@ -179,7 +179,6 @@ namespace ScenarioWriter
             {
                 //リストに表示する項目を指定
                 System.Windows.Forms.ListViewItem listviewitem;
-                listviewitem = new System.Windows.Forms.ListViewItem();
                 //水分測定
                 listviewitem = lvScenarioScreen.Items.Add("1");
                 listviewitem.SubItems.Add(MDRX1_ScenarioWriter.Properties.Resources.listSeriesMeasure);
@@ -260,7 +259,6 @@ namespace ScenarioWriter
                 sr.Close();
                 //EOF
                 System.Windows.Forms.ListViewItem listviewitem;
-                listviewitem = new System.Windows.Forms.ListViewItem();
                 listviewitem = lvScenarioScreen.Items.Add((no + 1).ToString());
                 listviewitem.SubItems.Add("EOF");
                 listviewitem.SubItems.Add("");
